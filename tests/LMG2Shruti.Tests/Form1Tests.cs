@@ -120,8 +120,7 @@ namespace LMG2Shruti.Tests
         [Fact]
         public void ConvertOfTextBeginningWithRephShowsTheErrorAndGoesOn()
         {
-            Pane("txtLMG").Text = "\"S";
-            Assert.Equal("Sorry, an error occurred !", MessageText(() => MenuItem("convertLMGToShrutiUnicodeToolStripMenuItem").PerformClick()));
+            Assert.Equal("Sorry, an error occurred !", MessageText(() => Convert("\"S")));
             Assert.Equal("આ", Convert("VF"));
         }
 
