@@ -588,7 +588,7 @@ namespace LMG2Shruti
                 string unicodeChar = "", chh = "", nonUChar = "";
                 for (int i = 0; i < txtLMG.TextLength; i++)
                 {
-                    nonUChar = "" + txtLMG.Text.Substring(i, 1);
+                    nonUChar = txtLMG.Text.Substring(i, 1);
                     if (nonUChar == "l")
                     {
                         chh = "િ";
@@ -596,14 +596,14 @@ namespace LMG2Shruti
                     }
                     else if (nonUChar == "\"")
                     {
-                        txtTemp.Text = "" + unicodeString;
+                        txtTemp.Text = unicodeString;
                         string tmpTxt = txtTemp.Text.Substring(0, txtTemp.TextLength - 1);
-                        unicodeString = "" + tmpTxt + "ર્" + txtTemp.Text.Substring(txtTemp.TextLength - 1, 1); 
+                        unicodeString = tmpTxt + "ર્" + txtTemp.Text.Substring(txtTemp.TextLength - 1, 1); 
                         continue;
                     }
                     else if (nonUChar == "F")
                     {
-                        txtTemp.Text = "" + unicodeString;
+                        txtTemp.Text = unicodeString;
                         if (txtTemp.TextLength > 0)
                         {
                             if (txtTemp.TextLength == 1)
@@ -618,7 +618,7 @@ namespace LMG2Shruti
                             {
                                 if (txtTemp.Text.Substring(txtTemp.TextLength - 1) == "અ")
                                 {
-                                    unicodeString = "" + txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "આ";
+                                    unicodeString = txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "આ";
                                     continue;
                                 }
                             }
@@ -626,7 +626,7 @@ namespace LMG2Shruti
                     }
                     else if (nonUChar == "[")
                     {
-                        txtTemp.Text = "" + unicodeString;
+                        txtTemp.Text = unicodeString;
                         if (txtTemp.TextLength > 0)
                         {
                             if (txtTemp.TextLength == 1)
@@ -641,12 +641,12 @@ namespace LMG2Shruti
                             {
                                 if (txtTemp.Text.Substring(txtTemp.TextLength - 1) == "અ")
                                 {
-                                    unicodeString = "" + txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "એ";
+                                    unicodeString = txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "એ";
                                     continue;
                                 }
                                 if (txtTemp.Text.Substring(txtTemp.TextLength - 1) == "ા")
                                 {
-                                    unicodeString = "" + txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "ો";
+                                    unicodeString = txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "ો";
                                     continue;
                                 }
                             }
@@ -654,7 +654,7 @@ namespace LMG2Shruti
                     }
                     else if (nonUChar == "M")
                     {
-                        txtTemp.Text = "" + unicodeString;
+                        txtTemp.Text = unicodeString;
                         if (txtTemp.TextLength > 0)
                         {
                             if (txtTemp.TextLength == 1)
@@ -669,7 +669,7 @@ namespace LMG2Shruti
                             {
                                 if (txtTemp.Text.Substring(txtTemp.TextLength - 1) == "અ")
                                 {
-                                    unicodeString = "" + txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "ઓ";
+                                    unicodeString = txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "ઓ";
                                     continue;
                                 }
                             }
@@ -677,7 +677,7 @@ namespace LMG2Shruti
                     }
                     else if (nonUChar == "{")
                     {
-                        txtTemp.Text = "" + unicodeString;
+                        txtTemp.Text = unicodeString;
                         if (txtTemp.TextLength > 0)
                         {
                             if (txtTemp.TextLength == 1)
@@ -697,17 +697,17 @@ namespace LMG2Shruti
                             {
                                 if (txtTemp.Text.Substring(txtTemp.TextLength - 1) == "અ")
                                 {
-                                    unicodeString = "" + txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "ઐ";
+                                    unicodeString = txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "ઐ";
                                     continue;
                                 }
                                 if (txtTemp.Text.Substring(txtTemp.TextLength - 1) == "ા")
                                 {
-                                    unicodeString = "" + txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "ૌ";
+                                    unicodeString = txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "ૌ";
                                     continue;
                                 }
                                 if (txtTemp.Text.Substring(txtTemp.TextLength - 1) == "આ")
                                 {
-                                    unicodeString = "" + txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "ઔ";
+                                    unicodeString = txtTemp.Text.Substring(0, txtTemp.TextLength - 1) + "ઔ";
                                     continue;
                                 }
                             }
